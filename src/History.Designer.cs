@@ -36,6 +36,7 @@ namespace VehicleParking2016 {
             // 
             // DataGridView1
             // 
+            this.DataGridView1.AllowUserToAddRows = false;
             this.DataGridView1.AutoGenerateColumns = false;
             this.DataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.DataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {

@@ -11,7 +11,7 @@ namespace VehicleParking2016 {
         }
 
         private void History_Load(object sender, System.EventArgs e) {
-            VehicleParking2016.My.MyProject.Forms.Home.OleDbAdapterHistory.Fill(VehicleParking2016.My.MyProject.Forms.Home.DataSetHistory1);
+            VehicleParking2016.My.MyProject.Forms.Home.OleDbAdapterHistory.Fill(DataSetHistory);
         }
     }
 }
