@@ -259,8 +259,7 @@ namespace VehicleParking2016.My
                     }
                     catch (global::System.Reflection.TargetInvocationException ex) when (ex.InnerException is object)
                     {
-                        string projectError = Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message);
-                        throw new global::System.InvalidOperationException(projectError, ex.InnerException);
+                        throw new global::System.InvalidOperationException(Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message), ex.InnerException);
                     }
                     finally
                     {
